@@ -27,6 +27,16 @@ public enum GRewardType
 }
 
 /// <summary>
+/// 奖励物品，随服务器数据下发
+/// </summary>
+public class GRewardItem
+{
+    public GRewardType type;
+    public int id;//objectItem的id，关卡类型为gameLevel
+    public int count;
+}
+
+/// <summary>
 /// sdk回调游戏接口
 /// </summary>
 public interface SDKCallback
